@@ -1,0 +1,26 @@
+using Microsoft.Practices.CompositeUI;
+
+namespace LANNOLOR.Amelia.Tools.Interface.Services
+{
+    /// <summary>
+    /// Settings are passed through setters, so they need to be set before processConnector runs.
+    /// </summary>
+    public interface IAutoConnection
+    {
+        void setFromNodes(int fromNodes);
+        void setToNodes(int toNodes);
+        void setLinkType(string linkType);
+        void setSearcRadiousType(string searchRadiousType);
+        /// <summary>
+        /// The parameter name reads like a type, but it carries the numeric search radius.
+        /// </summary>
+        void setSearchRadius(double searchRadiousType);
+        void setLinkPrefix(string linkPrefix);
+        void setLevelOffset(double levelOffset);
+        /// <summary>
+        /// The overwrite flag controls whether existing connections are replaced; the integer
+        /// result is left to the implementation.
+        /// </summary>
+        int processConnector(WorkItem workItem, bool overwrite);
+    }
+}
