@@ -11,10 +11,7 @@ namespace LANNOLOR.Amelia.Tools.Interface.Services
         void setToNodes(int toNodes);
         void setLinkType(string linkType);
         void setSearcRadiousType(string searchRadiousType);
-        /// <summary>
-        /// The parameter name reads like a type, but it carries the numeric search radius.
-        /// </summary>
-        void setSearchRadius(double searchRadiousType);
+        void setSearchRadius(double searchRadius);
         void setLinkPrefix(string linkPrefix);
         void setLevelOffset(double levelOffset);
         /// <summary>
